@@ -16,7 +16,8 @@ namespace WizardSampleApp.Views.Wizard
         {
             InitializeComponent();
 
-           
+            StepPage01.DataContext = new WizardPagePageOneViewModel();
+            StepPage02.DataContext = new WizardPagePageTwoViewModel();
         }
 
       
