@@ -4,32 +4,23 @@ using System.Windows;
 namespace WizardSampleApp
 {
     /// <summary>
-    /// Interaction logic for App.xaml
+    /// Starts the application and opens MainWindow.xaml.
     /// </summary>
-    public class App : System.Windows.Application
+    public class App : Application
     {
 
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent()
         {
-
-            #line 4 "..\..\App.xaml"
-            this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
-
-            #line default
-            #line hidden
+            this.StartupUri = new Uri("MainWindow.xaml", UriKind.Relative);
         }
 
         /// <summary>
         /// Application Entry Point.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.STAThreadAttribute()]
+        [STAThread]
         public static void Main()
         {
-            WizardSampleApp.App app = new WizardSampleApp.App();
+            App app = new App();
             app.InitializeComponent();
             app.Run();
         }
