@@ -10,7 +10,7 @@ namespace WizardSampleApp.ViewModels
         private const string PageDescription = "Description of MY WIZARD (Page 02)";
 
         /// <summary>
-        /// Shares the page-one title, description and index view model type, so both steps show the
+        /// Shares the page-one title, index title and index view model type, so both steps show the
         /// same index.
         /// </summary>
         public WizardPagePageTwoViewModel() : base(PageTitle, PageDescription, typeof(WizardPageIndexAllPagesViewModel))
